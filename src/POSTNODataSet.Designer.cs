@@ -9,6 +9,461 @@ namespace RalviZa
 {
     public partial class POSTNODataSet
     {
+        private TMC_郵便番号0DataTable tableTMC_郵便番号0;
+        private TMC_郵便番号1DataTable tableTMC_郵便番号1;
+        private TMC_郵便番号2DataTable tableTMC_郵便番号2;
+        private TMC_郵便番号3DataTable tableTMC_郵便番号3;
+        private TMC_郵便番号4DataTable tableTMC_郵便番号4;
+        private TMC_郵便番号5DataTable tableTMC_郵便番号5;
+        private TMC_郵便番号6DataTable tableTMC_郵便番号6;
+        private TMC_郵便番号7DataTable tableTMC_郵便番号7;
+        private TMC_郵便番号8DataTable tableTMC_郵便番号8;
+        private TMC_郵便番号9DataTable tableTMC_郵便番号9;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public POSTNODataSet()
+        {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号0DataTable TMC_郵便番号0
+        {
+            get { return this.tableTMC_郵便番号0; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号1DataTable TMC_郵便番号1
+        {
+            get { return this.tableTMC_郵便番号1; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号2DataTable TMC_郵便番号2
+        {
+            get { return this.tableTMC_郵便番号2; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号3DataTable TMC_郵便番号3
+        {
+            get { return this.tableTMC_郵便番号3; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号4DataTable TMC_郵便番号4
+        {
+            get { return this.tableTMC_郵便番号4; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号5DataTable TMC_郵便番号5
+        {
+            get { return this.tableTMC_郵便番号5; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号6DataTable TMC_郵便番号6
+        {
+            get { return this.tableTMC_郵便番号6; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号7DataTable TMC_郵便番号7
+        {
+            get { return this.tableTMC_郵便番号7; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号8DataTable TMC_郵便番号8
+        {
+            get { return this.tableTMC_郵便番号8; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TMC_郵便番号9DataTable TMC_郵便番号9
+        {
+            get { return this.tableTMC_郵便番号9; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitClass()
+        {
+            this.DataSetName = "POSTNODataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/POSTNODataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
+            this.tableTMC_郵便番号0 = new TMC_郵便番号0DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号0);
+            this.tableTMC_郵便番号1 = new TMC_郵便番号1DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号1);
+            this.tableTMC_郵便番号2 = new TMC_郵便番号2DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号2);
+            this.tableTMC_郵便番号3 = new TMC_郵便番号3DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号3);
+            this.tableTMC_郵便番号4 = new TMC_郵便番号4DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号4);
+            this.tableTMC_郵便番号5 = new TMC_郵便番号5DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号5);
+            this.tableTMC_郵便番号6 = new TMC_郵便番号6DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号6);
+            this.tableTMC_郵便番号7 = new TMC_郵便番号7DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号7);
+            this.tableTMC_郵便番号8 = new TMC_郵便番号8DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号8);
+            this.tableTMC_郵便番号9 = new TMC_郵便番号9DataTable();
+            base.Tables.Add(this.tableTMC_郵便番号9);
+        }
+
+        public delegate void TMC_郵便番号8RowChangeEventHandler(object sender, TMC_郵便番号8RowChangeEvent e);
+
+        public delegate void TMC_郵便番号9RowChangeEventHandler(object sender, TMC_郵便番号9RowChangeEvent e);
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public abstract class TMC_郵便番号DataTable<TRow> : TypedTableBase<TRow> where TRow : DataRow
+        {
+            private DataColumn column郵便番号;
+            private DataColumn column都道府県カナ;
+            private DataColumn column市区町村カナ;
+            private DataColumn column番地カナ;
+            private DataColumn column都道府県;
+            private DataColumn column市区町村;
+            private DataColumn column番地;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected TMC_郵便番号DataTable(string tableName)
+            {
+                this.TableName = tableName;
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 郵便番号Column
+            {
+                get { return this.column郵便番号; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 都道府県カナColumn
+            {
+                get { return this.column都道府県カナ; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 市区町村カナColumn
+            {
+                get { return this.column市区町村カナ; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 番地カナColumn
+            {
+                get { return this.column番地カナ; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 都道府県Column
+            {
+                get { return this.column都道府県; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 市区町村Column
+            {
+                get { return this.column市区町村; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 番地Column
+            {
+                get { return this.column番地; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            [Browsable(false)]
+            public int Count
+            {
+                get { return this.Rows.Count; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TRow this[int index]
+            {
+                get { return (TRow)this.Rows[index]; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            private void InitClass()
+            {
+                this.column郵便番号 = new DataColumn("郵便番号", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.column郵便番号);
+                this.column都道府県カナ = new DataColumn("都道府県カナ", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.column都道府県カナ);
+                this.column市区町村カナ = new DataColumn("市区町村カナ", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.column市区町村カナ);
+                this.column番地カナ = new DataColumn("番地カナ", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.column番地カナ);
+                this.column都道府県 = new DataColumn("都道府県", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.column都道府県);
+                this.column市区町村 = new DataColumn("市区町村", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.column市区町村);
+                this.column番地 = new DataColumn("番地", typeof(string), null, MappingType.Element);
+                this.Columns.Add(this.column番地);
+                this.column郵便番号.MaxLength = 255;
+                this.column都道府県カナ.MaxLength = 255;
+                this.column市区町村カナ.MaxLength = 255;
+                this.column番地カナ.MaxLength = 255;
+                this.column都道府県.MaxLength = 255;
+                this.column市区町村.MaxLength = 255;
+                this.column番地.MaxLength = 255;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override Type GetRowType()
+            {
+                return typeof(TRow);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号0DataTable : TMC_郵便番号DataTable<TMC_郵便番号0Row>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号0DataTable()
+                : base("TMC_郵便番号0")
+            {
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TMC_郵便番号0Row(builder);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号1DataTable : TMC_郵便番号DataTable<TMC_郵便番号1Row>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号1DataTable()
+                : base("TMC_郵便番号1")
+            {
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TMC_郵便番号1Row(builder);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号2DataTable : TMC_郵便番号DataTable<TMC_郵便番号2Row>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号2DataTable()
+                : base("TMC_郵便番号2")
+            {
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TMC_郵便番号2Row(builder);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号3DataTable : TMC_郵便番号DataTable<TMC_郵便番号3Row>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号3DataTable()
+                : base("TMC_郵便番号3")
+            {
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TMC_郵便番号3Row(builder);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号4DataTable : TMC_郵便番号DataTable<TMC_郵便番号4Row>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号4DataTable()
+                : base("TMC_郵便番号4")
+            {
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TMC_郵便番号4Row(builder);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号5DataTable : TMC_郵便番号DataTable<TMC_郵便番号5Row>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号5DataTable()
+                : base("TMC_郵便番号5")
+            {
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TMC_郵便番号5Row(builder);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号6DataTable : TMC_郵便番号DataTable<TMC_郵便番号6Row>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号6DataTable()
+                : base("TMC_郵便番号6")
+            {
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TMC_郵便番号6Row(builder);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号7DataTable : TMC_郵便番号DataTable<TMC_郵便番号7Row>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号7DataTable()
+                : base("TMC_郵便番号7")
+            {
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new TMC_郵便番号7Row(builder);
+            }
+        }
+
+        [Serializable]
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [System.Xml.Serialization.XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class TMC_郵便番号8DataTable : TypedTableBase<TMC_郵便番号8Row>
+        {
+            private DataColumn column郵便番号;
+            private DataColumn column都道府県カナ;
+            private DataColumn column市区町村カナ;
+            private DataColumn column番地カナ;
+            private DataColumn column都道府県;
+            private DataColumn column市区町村;
+            private DataColumn column番地;
+
+            public event TMC_郵便番号8RowChangeEventHandler ce;
+
+            public event TMC_郵便番号8RowChangeEventHandler cd;
+
+            public event TMC_郵便番号8RowChangeEventHandler cf;
+
+            public event TMC_郵便番号8RowChangeEventHandler cg;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号8DataTable()
+            {
+                this.TableName = "TMC_郵便番号8";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 郵便番号Column
+            {
+                get { return this.column郵便番号; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 都道府県カナColumn
+            {
+                get { return this.column都道府県カナ; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 市区町村カナColumn
+            {
+                get { return this.column市区町村カナ; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 番地カナColumn
+            {
+                get { return this.column番地カナ; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 都道府県Column
+            {
+                get { return this.column都道府県; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 市区町村Column
+            {
+                get { return this.column市区町村; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataColumn 番地Column
+            {
+                get { return this.column番地; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            [Browsable(false)]
+            public int Count
+            {
+                get { return this.Rows.Count; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号8Row this[int index]
+            {
+                get { return (TMC_郵便番号8Row)this.Rows[index]; }
+            }
+        }
+
         public partial class TMC_郵便番号8DataTable
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -650,7 +1105,6 @@ namespace RalviZa
             }
         }
 
-        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TMC_郵便番号1Row : DataRow
         {
             private TMC_郵便番号1DataTable tableTMC_郵便番号1;
@@ -711,6 +1165,107 @@ namespace RalviZa
                     }
                 }
                 set { this[this.tableTMC_郵便番号1.市区町村カナColumn] = value; }
+            }
+        }
+
+        public partial class TMC_郵便番号6Row : DataRow
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal TMC_郵便番号6Row(DataRowBuilder rb)
+                : base(rb)
+            {
+                this.tableTMC_郵便番号6 = (TMC_郵便番号6DataTable)this.Table;
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号7Row : DataRow
+        {
+            private TMC_郵便番号7DataTable tableTMC_郵便番号7;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal TMC_郵便番号7Row(DataRowBuilder rb)
+                : base(rb)
+            {
+                this.tableTMC_郵便番号7 = (TMC_郵便番号7DataTable)this.Table;
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号8Row : DataRow
+        {
+            private TMC_郵便番号8DataTable tableTMC_郵便番号8;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal TMC_郵便番号8Row(DataRowBuilder rb)
+                : base(rb)
+            {
+                this.tableTMC_郵便番号8 = (TMC_郵便番号8DataTable)this.Table;
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号9Row : DataRow
+        {
+            private TMC_郵便番号9DataTable tableTMC_郵便番号9;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal TMC_郵便番号9Row(DataRowBuilder rb)
+                : base(rb)
+            {
+                this.tableTMC_郵便番号9 = (TMC_郵便番号9DataTable)this.Table;
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号8RowChangeEvent : EventArgs
+        {
+            private TMC_郵便番号8Row eventRow;
+            private DataRowAction eventAction;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号8RowChangeEvent(TMC_郵便番号8Row row, DataRowAction action)
+            {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号8Row Row
+            {
+                get { return this.eventRow; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataRowAction Action
+            {
+                get { return this.eventAction; }
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TMC_郵便番号9RowChangeEvent : EventArgs
+        {
+            private TMC_郵便番号9Row eventRow;
+            private DataRowAction eventAction;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号9RowChangeEvent(TMC_郵便番号9Row row, DataRowAction action)
+            {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public TMC_郵便番号9Row Row
+            {
+                get { return this.eventRow; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public DataRowAction Action
+            {
+                get { return this.eventAction; }
             }
         }
     }

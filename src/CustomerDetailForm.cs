@@ -65,9 +65,9 @@ namespace RalviZa
                 // an existing ID before the form loads. Only the first row is used.
                 m_CustomerData = this.cdwstdDataSet.Customers.Rows[0];
 
-                // This assigns a string to the picker's Text, so the stored registration date is
-                // parsed with the current culture's date format.
-                dateTimePicker_RegistrationDate.Text = m_CustomerData["registrationdate"].ToString();
+                // The stored registration date goes to the picker's Value: Mono's DateTimePicker
+                // parses Text with its empty CustomFormat and refuses any date string.
+                dateTimePicker_RegistrationDate.Value = (DateTime)m_CustomerData["registrationdate"];
                 textBox_Name.Text = m_CustomerData["name"].ToString();
                 textBox_Kana.Text = m_CustomerData["kana"].ToString();
                 String gender = m_CustomerData["gender"].ToString();

@@ -783,8 +783,10 @@ public class MailSendProc : Form
             m_myThread.Abort();
         }
                 
-        // Cancels any asynchronous send still in progress on the shared client.
-        m_sc.SendAsyncCancel();
+        // Cancels any asynchronous send still in progress on the shared client. Mono's SmtpClient
+        // throws when none is in progress, where .NET's does nothing.
+        try { m_sc.SendAsyncCancel(); }
+        catch (InvalidOperationException) { }
         timer_Send.Enabled = false;
         this.Cursor = Cursors.Default;
         MessageBox.Show("メール送信を中止しました",

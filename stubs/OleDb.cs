@@ -40,8 +40,9 @@ namespace System.Data.OleDb
         {
             get
             {
-                if (sqlite == null)
+                if (State == ConnectionState.Closed)
                 {
+                    Close();
                     DbConnectionStringBuilder jet = new DbConnectionStringBuilder();
                     jet.ConnectionString = ConnectionString;
                     string dataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;

@@ -73,6 +73,8 @@ namespace RalviZa.Tests
                     Ui.Get<TextBox>(detail, "textBox_Mail2").Text = "hanako@";
                     Ui.Click(detail, "button_Regist");
                     Ui.Get<TextBox>(detail, "textBox_Mail2").Text = "";
+                    Ui.Get<MaskedTextBox>(detail, "maskedTextBox_Birth").Text = "20230230";
+                    Ui.Click(detail, "button_Regist");
                     // Jet takes no year before 100: OLE DB turns the date with ToOADate.
                     Ui.Get<MaskedTextBox>(detail, "maskedTextBox_Birth").Text = "00500101";
                     Ui.Click(detail, "button_Regist");
@@ -84,6 +86,7 @@ namespace RalviZa.Tests
                 {
                     "必須入力エラー|カナで入力してください",
                     "入力エラー|メールアドレス（ＰＣ）が正しい形式ではありません",
+                    "入力エラー|生年月日が無効な値です",
                     "入力エラー|登録日または生年月日が無効な値です"
                 }, ui.Messages);
             });
@@ -95,7 +98,7 @@ namespace RalviZa.Tests
         {
             folder.AddCustomer("鈴木一郎", "男", null, "ichiro@example.com", "常連", false);
             DateTime mailed = new DateTime(2024, 5, 6, 7, 8, 9);
-            folder.Execute("cdwstd.cdw", "UPDATE Customers SET LastMailTransmittingDay = ?, LastAddressPrintingDay = ?", mailed, mailed.AddDays(1));
+            folder.Execute("cdwstd.cdw", "UPDATE Customers SET LastMailTransmittingDay = ?, LastAddressPrintingDay = ?, lastpoint = ?", mailed, mailed.AddDays(1), 5);
 
             Ui.Run(ui =>
             {

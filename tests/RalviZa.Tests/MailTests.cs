@@ -18,19 +18,16 @@ namespace RalviZa.Tests
             folder.Dispose();
         }
 
-        // Starts the program, presses the send button and returns the send dialog once it is done.
-        private MailSendProc Send(Ui ui, Action<MailSendProc> whileSending = null)
+        // Starts the program and presses the send button; whileSending gets the send dialog.
+        private void Send(Ui ui, Action<MailSendProc> whileSending = null)
         {
-            MailSendProc dialog = null;
             ui.OnForm = form =>
             {
-                dialog = form as MailSendProc ?? dialog;
-                if (form is MailSendProc && whileSending != null) whileSending(dialog);
+                if (form is MailSendProc && whileSending != null) whileSending((MailSendProc)form);
             };
             MainForm main = Ui.Start();
             Ui.Click(main, "button_Mail");
             main.Close();
-            return dialog;
         }
 
         [Fact]
@@ -44,13 +41,12 @@ namespace RalviZa.Tests
 
             Ui.Run(ui =>
             {
-                string filter = null;
                 MailSendProc dialog = null;
                 ui.OnForm = form => dialog = form as MailSendProc ?? dialog;
                 MainForm main = Ui.Start();
                 Ui.Get<TextBox>(main, "textBox_Search").Text = "常連";
                 Ui.Click(main, "button_Search");
-                filter = Ui.Get<BindingSource>(main, "customersbindingSource").Filter;
+                string filter = Ui.Get<BindingSource>(main, "customersbindingSource").Filter;
                 Ui.Click(main, "button_Mail");
 
                 Assert.Equal(new[] { "メール送信|メール送信が完了しました" }, ui.Messages);

@@ -716,7 +716,7 @@ public class MailSendProc : Form
     /// </summary>
     private void MailSendProc_Load(object sender, EventArgs e)
     {
-        // Saves the caller's filter so that it can be restored both here and at completion.
+        // Saves the caller's filter so that it can be restored here and whenever the dialog closes.
         m_strRowFilter = m_dvMailList.RowFilter;
         m_dvMailList.RowFilter = 
                  "checked=True AND flag_cellular_mail=True";
@@ -735,8 +735,10 @@ public class MailSendProc : Form
 
     private void MailSendProc_FormClosing(object sender, FormClosingEventArgs e)
     {
-        // Releases the last built message when the dialog closes, whatever way it closes.
+        // Releases the last built message when the dialog closes, whatever way it closes, and puts
+        // back the caller's filter after a stop or a template that cannot be read.
         m_msg.Dispose();
+        m_dvMailList.RowFilter = m_strRowFilter;
     }
     
     /// <summary>

@@ -98,7 +98,7 @@ namespace RalviZa.Tests
         {
             folder.AddCustomer("鈴木一郎", "男", null, "ichiro@example.com", "常連", false);
             DateTime mailed = new DateTime(2024, 5, 6, 7, 8, 9);
-            folder.Execute("cdwstd.cdw", "UPDATE Customers SET LastMailTransmittingDay = ?, LastAddressPrintingDay = ?, lastpoint = ?", mailed, mailed.AddDays(1), 5);
+            folder.Execute("cdwstd.cdw", "UPDATE Customers SET LastMailTransmittingDay = ?, LastAddressPrintingDay = ?, lastpoint = ?, birth = ?", mailed, mailed.AddDays(1), 5, new DateTime(1980, 5, 5));
 
             Ui.Run(ui =>
             {
@@ -125,6 +125,7 @@ namespace RalviZa.Tests
             Assert.Equal(new DateTime(2020, 4, 1), customer["registrationdate"]);
             Assert.Equal(mailed, customer["LastMailTransmittingDay"]);
             Assert.Equal(mailed.AddDays(1), customer["LastAddressPrintingDay"]);
+            Assert.Equal(new DateTime(1980, 5, 5), customer["birth"]);
         }
 
         [Fact]

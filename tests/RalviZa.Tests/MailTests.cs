@@ -18,13 +18,9 @@ namespace RalviZa.Tests
             folder.Dispose();
         }
 
-        // Starts the program and presses the send button; whileSending gets the send dialog.
-        private void Send(Ui ui, Action<MailSendProc> whileSending = null)
+        // Starts the program and presses the send button.
+        private void Send(Ui ui)
         {
-            ui.OnForm = form =>
-            {
-                if (form is MailSendProc && whileSending != null) whileSending((MailSendProc)form);
-            };
             MainForm main = Ui.Start();
             Ui.Click(main, "button_Mail");
             main.Close();
@@ -131,12 +127,17 @@ namespace RalviZa.Tests
 
             Ui.Run(ui =>
             {
-                Send(ui, dialog =>
+                ui.OnForm = form =>
                 {
+                    if (!(form is MailSendProc)) return;
                     Ui.WaitUntil(() => server.Mails.Count == 1);
-                    Ui.Click(dialog, "button_Stop");
-                });
+                    Ui.Click(form, "button_Stop");
+                };
+                MainForm main = Ui.Start();
+                Ui.Click(main, "button_Mail");
                 Assert.Equal(new[] { "メール送信|メール送信を中止しました" }, ui.Messages);
+                Assert.Equal(2, Ui.Get<DataGridView>(main, "dataGridView_Customers").Rows.Count);
+                main.Close();
             });
             System.Threading.Thread.Sleep(1000);
             Assert.Single(server.Mails);

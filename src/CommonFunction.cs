@@ -29,12 +29,13 @@ namespace RalviZa
             uint argCount;
             string[] strCommands = new string[2] { " ", "　" };
 
-            string[] arguments = args.Split(strCommands, StringSplitOptions.None);
+            // 空白の連続や前後の空白から空の引数を作らない（全件一致の条件になるため）
+            string[] arguments = args.Split(strCommands, StringSplitOptions.RemoveEmptyEntries);
             argCount = (uint)arguments.GetLength(0);
 
             uint i = 0;
             // 最初の引数はWHERE文を作っておく
-            if (arguments[i].Length > 0)
+            if (i < argCount)
                 strCommandText = argColumnName + " LIKE '%" + arguments[i].Replace("'", "''") + "%'";
             else
                 strCommandText = argColumnName + " LIKE '%'";

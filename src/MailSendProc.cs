@@ -29,6 +29,8 @@ public class MailSendProc : Form
     private uint      m_Gender;
     private UInt32    m_MailMode;
     private Thread    m_myThread;
+    // Set before each asynchronous send and cleared by its completion handler.
+    private volatile bool m_bSending;
     
     // プログレスバー値設定用デリゲート
     private delegate void SetProgressBarCallback();
@@ -37,6 +39,7 @@ public class MailSendProc : Form
     {
         InitializeComponent();
         m_MailMode = (uint)1;
+        m_sc.SendCompleted += new SendCompletedEventHandler(m_sc_SendCompleted);
     }
 
     protected override void Dispose(bool disposing)
@@ -148,8 +151,8 @@ public class MailSendProc : Form
                                                                         "shift-jis"));
             try
             {
-                // For an empty file, ReadLine gives null, so the subject is null.
-                strSubject = sr.ReadLine();
+                // For an empty file, ReadLine gives null, and the subject is then empty.
+                strSubject = sr.ReadLine() ?? string.Empty;
                 strBody    = sr.ReadToEnd();
                 result_flag = true;
             }
@@ -204,9 +207,9 @@ public class MailSendProc : Form
                     TcpClient tc = new TcpClient();
                     StreamWriter sw = null;
 
-                    String s = "USER " + conf.Account + "\n"
-                             + "PASS " + conf.Password + "\n"
-                             + "QUIT\n";
+                    String s = "USER " + conf.Account + "\r\n"
+                             + "PASS " + conf.Password + "\r\n"
+                             + "QUIT\r\n";
                     
                     try
                     {
@@ -492,12 +495,15 @@ public class MailSendProc : Form
             {
                 // ユーザートークンとして性別を使用
                 string gender = m_strGender;
-                // The gender string is passed as the user token of the asynchronous send.
+                // The gender string is passed as the user token of the asynchronous send. The timer
+                // starts no next batch while m_bSending is set, that is, until m_sc_SendCompleted
+                // has run for this send.
+                m_bSending = true;
                 m_sc.SendAsync(m_msg,gender);
                 // The thread sleeps for SendInteval seconds after handing off the send. The timer
-                // waits on this thread, so this spaces the batches, for example 5 gives about 5 s
-                // between batches. It is also the WaitSleepJoin state that the Stop button checks
-                // for.
+                // also waits on this thread, so this spaces the batches, for example 5 gives at
+                // least 5 s between batches. It is also the WaitSleepJoin state that the Stop button
+                // checks for.
                 Thread.Sleep(conf.SendInteval * 1000);
             }
             catch(ArgumentNullException ane)
@@ -563,8 +569,8 @@ public class MailSendProc : Form
     }
     
     /// <summary>
-    /// Called from the worker thread. Invoke runs the increment on the UI thread and blocks until
-    /// it is done.
+    /// Called from the worker thread. BeginInvoke queues the increment on the UI thread and does
+    /// not wait for it, so the worker never waits on the UI thread, which may be waiting on it.
     /// </summary>
     private void setProgressValue()
     {
@@ -572,7 +578,7 @@ public class MailSendProc : Form
         if(this.progressBar1.InvokeRequired)
         {
             SetProgressBarCallback d = new SetProgressBarCallback(setProgressValue);
-            Invoke(d,null);
+            BeginInvoke(d);
         }
         else{
             progressBar1.Value += 1;
@@ -586,10 +592,12 @@ public class MailSendProc : Form
     /// </summary>
     private void timer_Send_Tick(object sender, EventArgs e)
     {
-        // While the previous batch's thread is still alive, the tick only returns and leaves the
-        // timer running. The timer then acts as a 100 ms poll until that thread stops.
-        if(m_myThread != null 
-           && m_myThread.ThreadState != ThreadState.Stopped)
+        // While the previous batch's thread is still alive, or its send has not completed, the
+        // tick only returns and leaves the timer running. The timer then acts as a 100 ms poll
+        // until both are done.
+        if((m_myThread != null 
+            && m_myThread.ThreadState != ThreadState.Stopped)
+           || m_bSending)
         {
             // After the last batch, the label changes once the thread has left its post-send
             // sleep, that is, while it waits on anything other than the sleep.
@@ -731,6 +739,23 @@ public class MailSendProc : Form
         m_dvMailList.RowFilter = m_strRowFilter;
 
         progressBar1.Maximum = cellMailCount + pcMailCount;
+    }
+
+    /// <summary>
+    /// Runs when an asynchronous send has ended. A failure is shown the way MailSendThread shows
+    /// its own send errors, and only then may the timer start the next batch.
+    /// </summary>
+    private void m_sc_SendCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+    {
+        if(e.Error != null)
+        {
+            MessageBox.Show(e.Error.Message +
+                            "\n\n(" + e.Error.GetType().Name + ")",
+                            "送信エラー - " + this.ProductName, 
+                            MessageBoxButtons.OK, 
+                            MessageBoxIcon.Error);
+        }
+        m_bSending = false;
     }
 
     private void MailSendProc_FormClosing(object sender, FormClosingEventArgs e)

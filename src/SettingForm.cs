@@ -56,9 +56,9 @@ namespace RalviZa
             else                            { KindNo = 2; }
 
             // This runs before the writer is created. If a number field holds non-digits or
-            // overflows int, int.Parse throws and the existing config file is never opened or
-            // truncated.
-            NumInputCheck();//数字項目の適正ﾁｪｯｸ
+            // overflows int, the user is told, the dialog stays open, and the existing config file
+            // is never opened or truncated.
+            if (!NumInputValid()) return;//数字項目の適正ﾁｪｯｸ
 
             // The file goes to the current directory. The file dialog sets RestoreDirectory so
             // that picking a template does not move where this file is saved.
@@ -144,6 +144,21 @@ namespace RalviZa
                 if (val == 0) { textBox_SendInterval.Text = "1"; }
                 else { textBox_SendInterval.Text = val.ToString(); }
             }
+        }
+
+        /// <summary>
+        /// Runs NumInputCheck. When a number field holds non-digits or a number too large for int,
+        /// int.Parse throws there; the user is told instead, and false is returned.
+        /// </summary>
+        private bool NumInputValid()
+        {
+            try { NumInputCheck(); }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("数字項目に正しい数値を入力してください", "メール設定エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            return true;
         }
 
         /*キャンセルボタンが押されたとき*/
@@ -443,7 +458,7 @@ namespace RalviZa
         /*メール試送信ボタンクリック時*/
         private void button_SendTry_Click(object sender, EventArgs e)
         {
-            if (MailInputCheck() == false) return;
+            if (MailInputCheck() == false || NumInputValid() == false) return;
 
             SmtpClient sc = new SmtpClient();
             MailMessage mMessage = new MailMessage();
@@ -451,8 +466,7 @@ namespace RalviZa
             System.Text.Encoding enc = System.Text.Encoding.GetEncoding("iso-2022-jp");
             
             sc.Host = textBox_Smtp.Text;
-            // Convert.ToInt32 throws on non-numeric text. This happens before any try block, so
-            // such input is not caught here.
+            // NumInputValid above has already checked that the port text is a number.
             sc.Port = Convert.ToInt32(textBox_SmtpPort.Text);
             // The timeout is in milliseconds: 100000 is 100 seconds.
             sc.Timeout = 100000;
@@ -479,11 +493,11 @@ namespace RalviZa
                     //POP3認証のコマンド
                     string txtCommand = "USER "
                         + this.textBox_Account.Text.Replace("\r", "").Replace("\n", "")
-                        + "\n"
+                        + "\r\n"
                         + "PASS "
                         + this.textBox_Password.Text.Replace("\r", "").Replace("\n", "")
-                        + "\n"
-                        + "QUIT" + "\n";
+                        + "\r\n"
+                        + "QUIT" + "\r\n";
                     bool rtn = true;
                     try
                     {
@@ -496,8 +510,8 @@ namespace RalviZa
                     }
                     catch (SocketException sockerr)
                     {
-                        // Only socket errors are caught here. Other failures, such as a
-                        // non-numeric POP3 port, propagate out of the handler.
+                        // Only socket errors are caught here. The POP3 port text was checked to be a
+                        // number by NumInputValid.
                         MessageBox.Show(sockerr.Message, this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         rtn = false;
                     }
@@ -514,6 +528,7 @@ namespace RalviZa
                     {
                         MessageBox.Show("メール送信を中止しました", "メール試送信");
                         mMessage.Dispose();
+                        sc.Dispose();
                         return;
                     }
                 }
@@ -547,8 +562,10 @@ namespace RalviZa
             }
             finally
             {
-                // The message is disposed on every path after a send attempt, including failure.
+                // The message and the client are disposed on every path after a send attempt,
+                // including failure.
                 mMessage.Dispose();
+                sc.Dispose();
             }
         }
         #endregion

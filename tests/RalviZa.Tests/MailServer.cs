@@ -37,6 +37,9 @@ namespace RalviZa.Tests
         public readonly List<Mail> Mails = new List<Mail>();
         public readonly List<string> Pop3Lines = new List<string>();
         public readonly int Port;
+        // What the server answers, and after how long, when a mail's data has arrived.
+        public string DataReply = "250 ok";
+        public int DataDelay;
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         private readonly bool pop3;
 
@@ -124,7 +127,8 @@ namespace RalviZa.Tests
                         for (string text = reader.ReadLine(); text != "."; text = reader.ReadLine()) data.Append(text).Append("\r\n");
                         mail.Data = data.ToString();
                         lock (Mails) Mails.Add(mail);
-                        writer.WriteLine("250 ok");
+                        Thread.Sleep(DataDelay);
+                        writer.WriteLine(DataReply);
                     }
                     else if (command == "QUIT")
                     {

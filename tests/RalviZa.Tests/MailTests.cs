@@ -98,6 +98,42 @@ namespace RalviZa.Tests
             Assert.Empty(server.Mails);
         }
 
+        [Fact]
+        public void AnEmptyTemplateIsSentWithAnEmptySubject()
+        {
+            folder.WriteConfig(server.Port);
+            System.IO.File.WriteAllText(folder.File("m.txt"), "");
+            folder.AddCustomer("男A", "男", "a@mobile.example.jp", null, null, true);
+
+            Ui.Run(ui =>
+            {
+                Send(ui);
+                Assert.Equal(new[] { "メール送信|メール送信が完了しました" }, ui.Messages);
+            });
+            Ui.WaitUntil(() => server.Mails.Count == 1);
+            Assert.Equal("", server.Mails[0].Header("Subject"));
+        }
+
+        [Fact]
+        public void EachBatchWaitsForTheServersAnswerAndAFailureIsShown()
+        {
+            folder.WriteConfig(server.Port);
+            server.DataDelay = 2000;
+            server.DataReply = "554 rejected";
+            folder.AddCustomer("男A", "男", "a@mobile.example.jp", null, null, true);
+            folder.AddCustomer("女B", "女", "b@mobile.example.jp", null, null, true);
+
+            Ui.Run(ui =>
+            {
+                Send(ui);
+                Assert.Equal(3, ui.Messages.Count);
+                Assert.All(ui.Messages.Take(2), message => Assert.StartsWith("送信エラー - RalviZa|", message));
+                Assert.Contains("rejected", ui.Messages[0]);
+                Assert.Equal("メール送信|メール送信が完了しました", ui.Messages[2]);
+            });
+            Assert.Equal(2, server.Mails.Count);
+        }
+
         [Theory]
         [InlineData(0, "popuser:pop-secret")]
         [InlineData(1, "smtpuser:smtp-secret")]
@@ -130,7 +166,9 @@ namespace RalviZa.Tests
                 ui.OnForm = form =>
                 {
                     if (!(form is MailSendProc)) return;
-                    Ui.WaitUntil(() => server.Mails.Count == 1);
+                    Ui.WaitUntil(() => Ui.Get<System.Threading.Thread>(form, "m_myThread") != null);
+                    // Stops at the first wait of the send thread, with no message pumped meanwhile.
+                    while (Ui.Get<System.Threading.Thread>(form, "m_myThread").ThreadState != System.Threading.ThreadState.WaitSleepJoin) System.Threading.Thread.Sleep(20);
                     Ui.Click(form, "button_Stop");
                 };
                 MainForm main = Ui.Start();

@@ -82,6 +82,31 @@ namespace RalviZa.Tests
         }
 
         [Fact]
+        public void LettersInANumberFieldAreNamedAndNothingIsSavedOrSent()
+        {
+            folder.WriteConfig(25);
+            string before = File.ReadAllText(folder.File("CalmeTec.config"));
+
+            Ui.Run(ui =>
+            {
+                MainForm main = Ui.Start();
+                ui.OnForm = form =>
+                {
+                    if (!(form is SettingForm)) return;
+                    Ui.Get<TabControl>(form, "tabControl_Setting").SelectTab("tabPage_Mail");
+                    Ui.Get<TextBox>(form, "textBox_SmtpPort").Text = "25x";
+                    Ui.Click(form, "button_SendTry");
+                    Ui.Click(form, "button_Ok");
+                    form.Close();
+                };
+                Ui.Click(main, "button_Setting");
+                Assert.Equal(new[] { "メール設定エラー|数字項目に正しい数値を入力してください", "メール設定エラー|数字項目に正しい数値を入力してください" }, ui.Messages);
+                main.Close();
+            });
+            Assert.Equal(before, File.ReadAllText(folder.File("CalmeTec.config")));
+        }
+
+        [Fact]
         public void ASearchForTwoWordsListsTheCustomersWithEither()
         {
             folder.AddCustomer("常連さん", "男", null, null, "常連 VIP", false);
@@ -95,6 +120,9 @@ namespace RalviZa.Tests
                 Ui.Get<TextBox>(main, "textBox_Search").Text = "常連　新規";
                 Ui.Click(main, "button_Search");
                 Assert.Equal(new[] { "常連さん", "新規さん", "未設定さん" }, Listed(main));
+                Ui.Get<TextBox>(main, "textBox_Search").Text = "休眠 ";
+                Ui.Click(main, "button_Search");
+                Assert.Equal(new[] { "休眠さん", "未設定さん" }, Listed(main));
                 main.Close();
             });
         }

@@ -6,8 +6,6 @@ namespace RalviZa
     {
         public string DBConnectionStringSet(string srcConnectionString, string strDBPath)
         {
-            string returnConnectionString;
-
             string[] strSeparator1 = { ";", "=" };
             string[] tmpString = srcConnectionString.Split(strSeparator1, StringSplitOptions.None);
 
@@ -19,9 +17,7 @@ namespace RalviZa
             tmpAccessString[1] = string.Join(strSeparator1[1], tmpString, 2, 2);
             tmpAccessString[2] = string.Join(strSeparator1[1], tmpString, 4, 2);
 
-            returnConnectionString = string.Join(strSeparator1[0], tmpAccessString);
-
-            return returnConnectionString;
+            return string.Join(strSeparator1[0], tmpAccessString);
         }
 
         public uint SetWhereCommands(string argColumnName, string args, ref string strCommandText)

@@ -107,11 +107,10 @@ namespace RalviZa
                 button_Delete.Hide();
                                 
                 // 登録日設定
-                DateTime dt = DateTime.Now;
                 // The value written on save comes from dateTimePicker_RegistrationDate, not from
                 // this masked box. The picker starts at the current date and time for a new
                 // record.
-                this.maskedTextBox_RegistrationDate.Text = dt.ToString("yyyyMMdd");
+                this.maskedTextBox_RegistrationDate.Text = DateTime.Now.ToString("yyyyMMdd");
 
                 textBox_Name.Focus();
             }

@@ -38,7 +38,7 @@ public class MailSendProc : Form
     public MailSendProc()
     {
         InitializeComponent();
-        m_MailMode = (uint)1;
+        m_MailMode = 1;
         m_sc.SendCompleted += new SendCompletedEventHandler(m_sc_SendCompleted);
     }
 
@@ -493,13 +493,11 @@ public class MailSendProc : Form
         {
             try
             {
-                // ユーザートークンとして性別を使用
-                string gender = m_strGender;
-                // The gender string is passed as the user token of the asynchronous send. The timer
-                // starts no next batch while m_bSending is set, that is, until m_sc_SendCompleted
-                // has run for this send.
+                // The timer starts no next batch while m_bSending is set, that is, until
+                // m_sc_SendCompleted has run for this send.
                 m_bSending = true;
-                m_sc.SendAsync(m_msg,gender);
+                // ユーザートークンとして性別を使用
+                m_sc.SendAsync(m_msg,m_strGender);
                 // The thread sleeps for SendInteval seconds after handing off the send. The timer
                 // also waits on this thread, so this spaces the batches, for example 5 gives at
                 // least 5 s between batches. It is also the WaitSleepJoin state that the Stop button

@@ -195,8 +195,7 @@ namespace RalviZa
             this.checkBox1.Checked = this.conf.SMTPAUTH;
             // Any value other than 1 or 2, including one from an old or damaged file, selects the
             // first option.
-            int i = this.conf.AuthKind;
-            switch (i)
+            switch (this.conf.AuthKind)
             {
                 case 1:
                     this.radioButton2.Checked = true;

@@ -394,9 +394,9 @@ namespace RalviZa
                     MessageBox.Show(nfe.Message, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
-            catch (Exception sex)
+            catch (Exception ex)
             {
-                string msg = sex.Message;
+                string msg = ex.Message;
                 // A date outside the range the database accepts surfaces as an error whose message
                 // mentions OleAut, not as a FormatException.
                 if (msg.Contains("OleAut"))
@@ -437,18 +437,18 @@ namespace RalviZa
                         }
                         else
                         {
-                            MessageBox.Show(sex.Message, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(ex.Message, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                     }
                     else
                     {
-                        MessageBox.Show(sex.Message, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ex.Message, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
                 {
-                    MessageBox.Show(sex.Message, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
